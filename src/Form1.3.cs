@@ -12,7 +12,6 @@ using System.Security.Principal;
 using System.Security.Cryptography;
 using System.Net.NetworkInformation;
 using System.Security.Policy;
-using IWshRuntimeLibrary;
 using System.Linq;
 using System.Media;
 using System.Net.Sockets;
@@ -705,7 +704,7 @@ namespace Md5Creator
                     textBox11.Visible = false;                   
 
                     //Verify is off before information about verifyon/off is collected                            
-                    Upis();
+                    path();
                     Upis1();                    
 
                     //Verify button ENABLE
@@ -918,7 +917,7 @@ namespace Md5Creator
         //Timer1
         private void timer1_Tick(object sender, System.EventArgs e) //Timer for Progress bar
         {
-            Zbir();
+            secunde();
             SumAndDisplay(); 
 
             if (ProgressBar.Value == 100)

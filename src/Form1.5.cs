@@ -14,7 +14,7 @@ namespace Md5Creator
 {
     public partial class Form1 : Form
     {
-        private void sha256()
+        private void sha256(BackgroundWorker worker)
         {
             try
             { 
@@ -82,7 +82,7 @@ namespace Md5Creator
                     timer6.Enabled = true;
                     // The path goes in as a string; the worker opens the file itself on its own
                     // thread.
-                    backgroundWorker4.RunWorkerAsync(FileTextBox.Text);
+                    worker.RunWorkerAsync(FileTextBox.Text);
                     listView1.SelectedItems[0].Selected = false;
                     // Marks the item being verified; the completion and abort handlers set it back
                     // to white.
@@ -107,7 +107,7 @@ namespace Md5Creator
                 }
                 if (radioButton2.Checked)
                 {
-                    sha256();
+                    sha256(backgroundWorker4);
                 }
             }
             catch
