@@ -182,6 +182,8 @@ namespace Md5Creator
 
                     GenerateHashButton.Enabled = false;
                     verifyiso.Enabled = false;
+                    GenerateHashButton1.Enabled = false;
+                    verifyISOFileToolStripMenuItem.Enabled = false;
                     SelectFileButton.Enabled = false;
                     fajlToolStripMenuItem.Enabled = false;
                     
@@ -201,8 +203,16 @@ namespace Md5Creator
 
                     // RunWorkerAsync throws InvalidOperationException when the worker is already
                     // busy. The buttons and menus disabled above keep a second start from reaching
-                    // this line. The path comes from FileTextBox alone.
-                    this.BackgroundWorker.RunWorkerAsync(this.FileTextBox.Text);
+                    // this line. The path comes from FileTextBox alone. The SHA-256 button and menu
+                    // item start the same run on backgroundWorker2.
+                    if (sender == GenerateHashButton1 || sender == verifyISOFileToolStripMenuItem)
+                    {
+                        this.backgroundWorker2.RunWorkerAsync(this.FileTextBox.Text);
+                    }
+                    else
+                    {
+                        this.BackgroundWorker.RunWorkerAsync(this.FileTextBox.Text);
+                    }
 
                     timer2.Enabled = true;
                     timer2.Start();

@@ -141,7 +141,7 @@ namespace Md5Creator
                             // Cancellation is polled once per 4096-byte chunk, so a CancelAsync
                             // call takes effect only at the next chunk. A cancelled run returns
                             // before e.Result is set.
-                            if (backgroundWorker3.CancellationPending)
+                            if (((BackgroundWorker)sender).CancellationPending)
                             {
                                 e.Cancel = true;
                                 return;
@@ -174,7 +174,7 @@ namespace Md5Creator
                             // hashed. For the 10,000-byte file the reports are 81 (8192*100/10000,
                             // truncated), 100 and 100, so 100 is shown before the last block is
                             // hashed.
-                            backgroundWorker3.ReportProgress((int)((double)totalBytesRead * 100 / (double)length));
+                            ((BackgroundWorker)sender).ReportProgress((int)((double)totalBytesRead * 100 / (double)length));
                         }
                         while (bytesRead != 0);
 
@@ -905,7 +905,7 @@ namespace Md5Creator
                     // differs.
                     do
                     {
-                        if (backgroundWorker4.CancellationPending)
+                        if (((BackgroundWorker)sender).CancellationPending)
                         {
                             e.Cancel = true;
                             return;
@@ -928,7 +928,7 @@ namespace Md5Creator
                             hasher.TransformBlock(readAheadBuffer, 0, readAheadBytesRead, readAheadBuffer, 0);
                         }
 
-                        backgroundWorker4.ReportProgress((int)((double)totalBytesRead * 100 / (double)length));
+                        ((BackgroundWorker)sender).ReportProgress((int)((double)totalBytesRead * 100 / (double)length));
                     }
                     while (bytesRead != 0);
 

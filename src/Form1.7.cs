@@ -195,6 +195,78 @@ namespace Md5Creator
             label7.Visible = true;
         }
 
+        /// <summary>
+        /// End of a single-file run of BackgroundWorker (SHA-1) or backgroundWorker2 (SHA-256): the
+        /// hash, the lookups in the order the list handlers run them, then the result.
+        /// </summary>
+        private void BackgroundWorker_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // A cancelled run has no Result; button1_Click has already restored the controls.
+            if (e.Cancelled)
+            {
+                return;
+            }
+            var sb = new System.Text.StringBuilder();
+            foreach (byte b in (byte[])e.Result)
+            {
+                sb.AppendFormat("{0:X2}", b);
+            }
+            txtSHA1HashData.Text = sb.ToString();
+            // The lookups only write on a match, so an earlier file's name must not stay behind.
+            lblTitle6.Text = "";
+            if (sender == BackgroundWorker)
+            {
+                Hashonline(); Hash1(); Hash1a(); Hash2(); Hash2a(); Hash3(); Hash4(); Hash5(); Hash5a();
+                Hash6(); Hash7(); Hash8(); Hash8a(); Hash9(); Hash10(); Hash10a(); Hash11(); Hash12(); Hash13();
+                Hash14(); Hash14a(); Hash15(); Hash16(); Hash17(); Hash18(); Hash18a(); Hash19(); Hash20(); Hash20a();
+                Hash21(); Hash22(); Hash22a(); Hash23(); Hash24(); Hash25(); Hash25a(); Hash26(); Hash27(); Hash28();
+                Hash28a(); Hash29(); Hash30(); Hash30a(); Hash31(); Hash32(); Hash33(); Hash33a(); Hash34(); Hash35();
+                Hash35a(); Hash36(); Hash37(); Hash38(); Hash38a(); Hash39(); Hash40(); Hash40a(); Hash41(); Hash42();
+                Hash42a(); Hash43(); Hash44(); Hash45(); Hash45a(); Hash46(); Hash47(); Hash48(); Hash48a(); Hash49();
+                Hash50(); Hash50a(); Hash51(); Hash52(); Hash52a(); Hash53(); Hash53a(); Hash54(); dodatak(); dodatak1();
+                dodatak2(); dodatak2a(); dodatak2b();
+            }
+            else
+            {
+                Hashonline(); Hash_1(); Hash_1a(); Hash_2(); Hash_2a(); Hash_3(); Hash_4(); Hash_5(); Hash_5a();
+                Hash_6(); Hash_7(); Hash_8(); Hash_8a(); Hash_9(); Hash_10(); Hash_10a(); Hash_11(); Hash_12(); Hash_13();
+                Hash_14(); Hash14a(); Hash_14a(); Hash_15(); Hash_16(); Hash_17(); Hash_18(); Hash_18a(); Hash_19(); Hash_20();
+                Hash_20a(); Hash_21(); Hash_22(); Hash_22a(); Hash_23(); Hash_24(); Hash_25(); Hash_25a(); Hash_26(); Hash_27();
+                Hash_28(); Hash_28a(); Hash_29(); Hash_30(); Hash_30a(); Hash_31(); Hash_32(); Hash_33(); Hash_33a(); Hash_34();
+                Hash_35(); Hash_35a(); Hash_36(); Hash_37(); Hash_38(); Hash_38a(); Hash_39(); Hash_40(); Hash_40a(); Hash_41();
+                Hash_42(); Hash_42a(); Hash_43(); Hash_44(); Hash_45(); Hash_45a(); Hash_46(); Hash_47(); Hash_48(); Hash_48a();
+                Hash_49(); Hash_50(); Hash_50a(); Hash51(); Hash_51(); Hash_52(); Hash_52a(); Hash_53(); Hash_53a(); Hash_54();
+                dodatak_(); dodatak_1(); dodatak_2(); dodatak_2a(); dodatak_2b();
+            }
+            if (lblTitle6.Text.StartsWith("GENUINE"))
+            {
+                textBox1.ForeColor = System.Drawing.Color.Black;
+                textBox1.Text = lblTitle6.Text;
+                lblTitle6.Visible = true;
+                pictureBox1.Visible = true;
+            }
+            else
+            {
+                textBox1.ForeColor = System.Drawing.Color.Red;
+                textBox1.Text = "Hash is not found in base!";
+                lblTitle5.Text = "NOT FOUND - the hash of this file is not in the base of known release files.";
+                lblTitle5.Visible = true;
+                pictureBox2.Visible = true;
+            }
+            // The last elapsed time and date for the report, then the controls back as after an abort.
+            mytimer_Tick(sender, e);
+            timer2_Tick(sender, e);
+            button1_Click(sender, e);
+            ProgressBar.Value = 100;
+            timer1.Start();
+        }
+
+        private void timer5_Tick(object sender, EventArgs e) //Live speed
+        {
+            secunde();
+            SumAndDisplay();
+        }
+
         private void timer7_Tick(object sender, EventArgs e) //End of the start
         {
             this.Text = "Windows and Office Genuine ISO Verifier v.11.12.34.23";

@@ -276,6 +276,7 @@ namespace Md5Creator
             // verifyISOFileToolStripMenuItem
             // 
             this.verifyISOFileToolStripMenuItem.Name = "verifyISOFileToolStripMenuItem";
+            this.verifyISOFileToolStripMenuItem.Click += new System.EventHandler(this.verifyiso_Click);
             this.verifyISOFileToolStripMenuItem.Text = "Verify (SHA-256)";
             this.verifyISOFileToolStripMenuItem.Enabled = false;
             this.verifyISOFileToolStripMenuItem.Visible = false;
@@ -794,6 +795,7 @@ namespace Md5Creator
             this.GenerateHashButton1.Location = new System.Drawing.Point(15, 20);
             this.GenerateHashButton1.Size = new System.Drawing.Size(130, 28);
             this.GenerateHashButton1.Name = "GenerateHashButton1";
+            this.GenerateHashButton1.Click += new System.EventHandler(this.verifyiso_Click);
             this.GenerateHashButton1.Text = "Verify (SHA-256)";
             this.GenerateHashButton1.ForeColor = System.Drawing.Color.White;
             this.GenerateHashButton1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
@@ -1603,6 +1605,7 @@ namespace Md5Creator
             // timer5
             // 
             this.timer5.Interval = 1000;
+            this.timer5.Tick += new System.EventHandler(this.timer5_Tick);
             // 
             // timer6
             // 
@@ -1647,6 +1650,9 @@ namespace Md5Creator
             // 
             this.BackgroundWorker.WorkerReportsProgress = true;
             this.BackgroundWorker.WorkerSupportsCancellation = true;
+            this.BackgroundWorker.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BackgroundWorker3_DoWork);
+            this.BackgroundWorker.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BackgroundWorker3_ProgressChanged);
+            this.BackgroundWorker.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BackgroundWorker_RunWorkerCompleted);
             // 
             // backgroundWorker1
             // 
@@ -1656,6 +1662,9 @@ namespace Md5Creator
             // 
             this.backgroundWorker2.WorkerReportsProgress = true;
             this.backgroundWorker2.WorkerSupportsCancellation = true;
+            this.backgroundWorker2.DoWork += new System.ComponentModel.DoWorkEventHandler(this.BackgroundWorker4_DoWork);
+            this.backgroundWorker2.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.BackgroundWorker3_ProgressChanged);
+            this.backgroundWorker2.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.BackgroundWorker_RunWorkerCompleted);
             // 
             // backgroundWorker3
             // 

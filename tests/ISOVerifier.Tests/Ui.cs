@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -42,7 +43,16 @@ namespace ISOVerifier.Tests
             {
                 try { body(); }
                 catch (Exception e) { error = e; }
-                finally { done.Set(); }
+                finally
+                {
+                    // A failed test leaves no window, box or mutex behind for the next one.
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (open is Form1) Close((Form1)open);
+                        else open.Close();
+                    }
+                    done.Set();
+                }
             }, null);
             if (!done.WaitOne(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI test body did not finish");
             if (error != null) throw new Exception(error.Message, error);
@@ -62,11 +72,14 @@ namespace ISOVerifier.Tests
         public static void Close(Form1 form)
         {
             Set(form, "temp", Get<TextBox>(form, "txtSHA1HashData").Text);
-            var mutex = (Mutex)typeof(Form1).GetField("mutex", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            var field = typeof(Form1).GetField("mutex", BindingFlags.NonPublic | BindingFlags.Static);
+            var mutex = (Mutex)field.GetValue(null);
             form.Close();
             form.Dispose();
+            if (mutex == null) return;
             try { mutex.ReleaseMutex(); } catch { }
             mutex.Close();
+            field.SetValue(null, null);
         }
 
         public static void WaitFor(Func<bool> condition, int seconds = 20)
@@ -87,36 +100,65 @@ namespace ISOVerifier.Tests
         }
 
         /// <summary>
-        /// Answers the next modal box (message box or dialog) with the result, and records its
-        /// text. The answer comes from a timer, inside the box's own message loop.
+        /// Answers the next modal boxes (message boxes or dialogs) in turn, each with a
+        /// DialogResult or an action on the box, and records their texts. The answers come from a
+        /// timer, inside the boxes' own message loops.
         /// </summary>
-        public static Answer Answer(DialogResult result, Action<Form> fill = null)
+        public static Answer Answer(params object[] responses)
         {
             var answer = new Answer();
-            var owners = Application.OpenForms.Count;
+            var handled = new System.Collections.Generic.HashSet<Form>();
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms)
                 {
-                    if (box.Modal && box.Visible)
+                    if (box.Modal && box.Visible && handled.Add(box))
                     {
-                        timer.Stop();
-                        answer.Text = Texts(box);
-                        answer.Title = box.Text;
-                        if (fill != null) fill(box); else box.DialogResult = result;
+                        answer.Titles.Add(box.Text);
+                        answer.Texts.Add(Texts(box));
+                        var response = responses[answer.Texts.Count - 1];
+                        if (answer.Texts.Count == responses.Length) timer.Stop();
+                        if (response is DialogResult) box.DialogResult = (DialogResult)response;
+                        else ((Action<Form>)response)(box);
                         return;
                     }
                 }
             };
             timer.Start();
-            answer.Timer = timer;
             return answer;
+        }
+
+        /// <summary>Fills a file dialog's name box with the path and clicks its first button.</summary>
+        public static Action<Form> ChooseFile(string path)
+        {
+            return box =>
+            {
+                var name = Find<ComboBox>(box, c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                name.Text = path;
+                Find<Button>(box, b => b.DialogResult == DialogResult.None && b.Text.Length > 0 && (b.Text.Contains("Open") || b.Text.Contains("Save"))).PerformClick();
+            };
+        }
+
+        public static T Find<T>(Control parent, Func<T, bool> test) where T : Control
+        {
+            foreach (Control child in parent.Controls)
+            {
+                if (child is T && test((T)child)) return (T)child;
+                var found = Find(child, test);
+                if (found != null) return found;
+            }
+            return null;
         }
 
         static string Texts(Control control)
         {
             var text = control.Text;
+            // Mono's message box draws its text, held in a private field, instead of a label.
+            foreach (var field in control.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance))
+            {
+                if (field.FieldType == typeof(string)) text += "\n" + field.GetValue(control);
+            }
             foreach (Control child in control.Controls) text += "\n" + Texts(child);
             return text;
         }
@@ -150,8 +192,9 @@ namespace ISOVerifier.Tests
 
     class Answer
     {
-        public string Text;
-        public string Title;
-        public System.Windows.Forms.Timer Timer;
+        public System.Collections.Generic.List<string> Titles = new System.Collections.Generic.List<string>();
+        public System.Collections.Generic.List<string> Texts = new System.Collections.Generic.List<string>();
+        public string Title { get { return Titles[0]; } }
+        public string Text { get { return Texts[0]; } }
     }
 }
