@@ -83,16 +83,24 @@ namespace Md5Creator
             openFileDialog.Multiselect = true;
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
             {
-                listView1.SmallImageList = imageList1;
                 foreach (string file in openFileDialog.FileNames)
                 {
-                    FileInfo info = new FileInfo(file);
-                    double mb = info.Length / 1024d / 1024d;
-                    string size = mb < 1024 ? String.Format("{0:#.#0} MB", mb) : String.Format("{0:#.#0} GB", mb / 1024);
-                    var row = new string[] { info.DirectoryName, info.Name, size, info.Extension, info.LastWriteTime.ToString(), info.CreationTime.ToString() };
-                    listView1.Items.Add(new ListViewItem(row, 0));
+                    dodajfajl(file);
                 }
             }
+        }
+
+        /// <summary>
+        /// One input row: folder, name, size text, extension, modified, created.
+        /// </summary>
+        private void dodajfajl(string file)
+        {
+            FileInfo info = new FileInfo(file);
+            double mb = info.Length / 1024d / 1024d;
+            string size = mb < 1024 ? String.Format("{0:#.#0} MB", mb) : String.Format("{0:#.#0} GB", mb / 1024);
+            var row = new string[] { info.DirectoryName, info.Name, size, info.Extension, info.LastWriteTime.ToString(), info.CreationTime.ToString() };
+            listView1.SmallImageList = imageList1;
+            listView1.Items.Add(new ListViewItem(row, 0));
         }
 
         private void sha1()
@@ -273,6 +281,92 @@ namespace Md5Creator
             progressBar1.Visible = false;
             label4.Text = "Ready";
             timer7.Stop();
+        }
+
+        private void timer6_Tick(object sender, EventArgs e) //Progress of the running file
+        {
+            try
+            {
+                listView1.Items[0].SubItems[2].Text = toolStripProgressBar1.Value + "%";
+            }
+            catch { }
+        }
+
+        private void timer9_Tick(object sender, EventArgs e) //Share of the batch done
+        {
+            try
+            {
+                int ukupnofajlova = int.Parse(textBox35.Text);
+                toolStripProgressBar2.Value = (ukupnofajlova - listView1.Items.Count) * 100 / ukupnofajlova;
+            }
+            catch { }
+        }
+
+        private void timer11_Tick(object sender, EventArgs e) //Elapsed time of the batch
+        {
+            ukupno();
+            toolStripStatusLabel2.Text = label47.Text;
+        }
+
+        private void openFileLocationToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                System.Diagnostics.Process.Start(Path.GetDirectoryName(FileTextBox.Text));
+            }
+            catch { }
+        }
+
+        private void OpenSelectedInNotepadToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            var builder = new System.Text.StringBuilder();
+            foreach (ListViewItem item in listView1.SelectedItems)
+                builder.AppendLine("Path: " + item.SubItems[0].Text + Environment.NewLine + "File Name: " + item.SubItems[1].Text + Environment.NewLine + "Size: " + item.SubItems[2].Text + Environment.NewLine + "Extension: " + item.SubItems[3].Text + Environment.NewLine + "Created: " + item.SubItems[5].Text);
+            notepad("Input files.txt", builder.ToString());
+        }
+
+        private void OpenSelectedInNotepadToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            var builder = new System.Text.StringBuilder();
+            foreach (ListViewItem item in listView2.SelectedItems)
+                builder.AppendLine("File:" + Environment.NewLine + "Hash: " + item.SubItems[0].Text + Environment.NewLine + "Result of verification: " + item.SubItems[1].Text + Environment.NewLine + "Path: " + item.SubItems[2].Text + Environment.NewLine + "Name of input file: " + item.SubItems[4].Text + Environment.NewLine + "Size: " + item.SubItems[3].Text + Environment.NewLine);
+            notepad("Result of verification.txt", builder.ToString());
+        }
+
+        /// <summary>
+        /// Writes the text to a file in the Updte folder beside the executable and opens it in
+        /// Notepad. The folder is deleted with the other temporary files.
+        /// </summary>
+        private void notepad(string name, string text)
+        {
+            try
+            {
+                string folder = Path.GetDirectoryName(Application.ExecutablePath) + "/Updte";
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(folder + "/" + name, text);
+                System.Diagnostics.Process.Start("notepad.exe", "\"" + folder + "/" + name + "\"");
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// The files whose SHA-1 was not found go back into the input list and are verified again
+        /// with SHA-256.
+        /// </summary>
+        private void TryCheckUsingSHA256ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in listView2.Items)
+            {
+                if (item.SubItems[1].Text == "Hash is not found in base!")
+                {
+                    dodajfajl(item.SubItems[2].Text + textBox25.Text + item.SubItems[4].Text);
+                }
+            }
+            radioButton1.Checked = false;
+            radioButton2.Checked = true;
+            button4.Text = "Verify (SHA-256)";
+            textBox35.Text = listView1.Items.Count.ToString();
+            button4.PerformClick();
         }
 
         private void delupdtefiles()

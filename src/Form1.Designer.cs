@@ -297,6 +297,7 @@ namespace Md5Creator
             // openFileLocationToolStripMenuItem2
             // 
             this.openFileLocationToolStripMenuItem2.Name = "openFileLocationToolStripMenuItem2";
+            this.openFileLocationToolStripMenuItem2.Click += new System.EventHandler(this.openFileLocationToolStripMenuItem2_Click);
             this.openFileLocationToolStripMenuItem2.Text = "Open file location";
             this.openFileLocationToolStripMenuItem2.Enabled = false;
             // 
@@ -465,6 +466,7 @@ namespace Md5Creator
             // openSelectedInNotepadToolStripMenuItem1
             // 
             this.openSelectedInNotepadToolStripMenuItem1.Name = "openSelectedInNotepadToolStripMenuItem1";
+            this.openSelectedInNotepadToolStripMenuItem1.Click += new System.EventHandler(this.OpenSelectedInNotepadToolStripMenuItem1_Click);
             this.openSelectedInNotepadToolStripMenuItem1.Text = "Open selected in Notepad";
             // 
             // contextMenuStrip2
@@ -560,6 +562,7 @@ namespace Md5Creator
             // openSelectedInNotepadToolStripMenuItem
             // 
             this.openSelectedInNotepadToolStripMenuItem.Name = "openSelectedInNotepadToolStripMenuItem";
+            this.openSelectedInNotepadToolStripMenuItem.Click += new System.EventHandler(this.OpenSelectedInNotepadToolStripMenuItem_Click);
             this.openSelectedInNotepadToolStripMenuItem.Text = "Open selected in Notepad";
             // 
             // renameInputFileToOriginalFileNameToolStripMenuItem
@@ -586,6 +589,7 @@ namespace Md5Creator
             // tryCheckUsingSHA256ToolStripMenuItem
             // 
             this.tryCheckUsingSHA256ToolStripMenuItem.Name = "tryCheckUsingSHA256ToolStripMenuItem";
+            this.tryCheckUsingSHA256ToolStripMenuItem.Click += new System.EventHandler(this.TryCheckUsingSHA256ToolStripMenuItem_Click);
             this.tryCheckUsingSHA256ToolStripMenuItem.Text = "Try check using SHA-256";
             this.tryCheckUsingSHA256ToolStripMenuItem.Visible = false;
             // 
@@ -1610,6 +1614,7 @@ namespace Md5Creator
             // timer6
             // 
             this.timer6.Interval = 100;
+            this.timer6.Tick += new System.EventHandler(this.timer6_Tick);
             // 
             // timer7
             // 
@@ -1619,6 +1624,7 @@ namespace Md5Creator
             // timer9
             // 
             this.timer9.Interval = 100;
+            this.timer9.Tick += new System.EventHandler(this.timer9_Tick);
             // 
             // timer10
             // 
@@ -1627,6 +1633,7 @@ namespace Md5Creator
             // timer11
             // 
             this.timer11.Interval = 1000;
+            this.timer11.Tick += new System.EventHandler(this.timer11_Tick);
             // 
             // timer12
             // 

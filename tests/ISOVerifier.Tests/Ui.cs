@@ -54,7 +54,17 @@ namespace ISOVerifier.Tests
                     done.Set();
                 }
             }, null);
-            if (!done.WaitOne(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI test body did not finish");
+            if (!done.WaitOne(TimeSpan.FromSeconds(60)))
+            {
+                // A box nobody answered: close it from inside its own message loop, so that the
+                // next test does not wait behind it.
+                context.Post(_ =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.DialogResult = DialogResult.Cancel;
+                }, null);
+                done.WaitOne(TimeSpan.FromSeconds(30));
+                throw new TimeoutException("UI test body did not finish");
+            }
             if (error != null) throw new Exception(error.Message, error);
         }
 
