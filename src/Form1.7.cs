@@ -369,6 +369,82 @@ namespace Md5Creator
             button4.PerformClick();
         }
 
+        private void enabledToolStripMenuItem_Click(object sender, EventArgs e) //Context menu ON
+        {
+            checkE();
+            verifyE();
+            provjerE();
+            path();
+        }
+
+        private void disabledToolStripMenuItem_Click(object sender, EventArgs e) //Context menu OFF
+        {
+            checkD();
+            verifyD();
+            provjerD();
+            path();
+        }
+
+        /// <summary>
+        /// Renames a genuine file in its own folder to its release name: the result text without
+        /// label42's prefix. Returns the new name, or null for a file that is not renamed.
+        /// </summary>
+        private string preimenuj(string folder, string name, string result)
+        {
+            if (!result.StartsWith(label42.Text))
+            {
+                return null;
+            }
+            string novoime = result.Substring(label42.Text.Length);
+            File.Move(folder + textBox25.Text + name, folder + textBox25.Text + novoime);
+            return novoime;
+        }
+
+        private void renameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                string novoime = preimenuj(Path.GetDirectoryName(FileTextBox.Text), textBox4.Text, textBox1.Text);
+                if (novoime != null)
+                {
+                    FileTextBox.Text = Path.GetDirectoryName(FileTextBox.Text) + textBox25.Text + novoime;
+                    textBox2.Text = FileTextBox.Text;
+                    textBox4.Text = novoime;
+                    renameToolStripMenuItem.Enabled = false;
+                }
+            }
+            catch { }
+        }
+
+        private void RenameInputFileToOriginalFileNameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in listView2.SelectedItems)
+            {
+                preimenujred(item);
+            }
+        }
+
+        private void RenameAllInputFileToOriginalFileNameToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            foreach (ListViewItem item in listView2.Items)
+            {
+                preimenujred(item);
+            }
+        }
+
+        private void preimenujred(ListViewItem item)
+        {
+            try
+            {
+                string novoime = preimenuj(item.SubItems[2].Text, item.SubItems[4].Text, item.SubItems[1].Text);
+                if (novoime != null)
+                {
+                    item.SubItems[4].Text = novoime;
+                }
+            }
+            catch { }
+        }
+
         private void delupdtefiles()
         {
             try

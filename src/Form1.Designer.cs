@@ -291,6 +291,7 @@ namespace Md5Creator
             // renameToolStripMenuItem
             // 
             this.renameToolStripMenuItem.Name = "renameToolStripMenuItem";
+            this.renameToolStripMenuItem.Click += new System.EventHandler(this.renameToolStripMenuItem_Click);
             this.renameToolStripMenuItem.Text = "Rename to original file name";
             this.renameToolStripMenuItem.Enabled = false;
             // 
@@ -346,11 +347,13 @@ namespace Md5Creator
             // enabledToolStripMenuItem
             // 
             this.enabledToolStripMenuItem.Name = "enabledToolStripMenuItem";
+            this.enabledToolStripMenuItem.Click += new System.EventHandler(this.enabledToolStripMenuItem_Click);
             this.enabledToolStripMenuItem.Text = "Enabled";
             // 
             // disabledToolStripMenuItem
             // 
             this.disabledToolStripMenuItem.Name = "disabledToolStripMenuItem";
+            this.disabledToolStripMenuItem.Click += new System.EventHandler(this.disabledToolStripMenuItem_Click);
             this.disabledToolStripMenuItem.Text = "Disabled";
             // 
             // windowToolStripMenuItem
@@ -568,11 +571,13 @@ namespace Md5Creator
             // renameInputFileToOriginalFileNameToolStripMenuItem
             // 
             this.renameInputFileToOriginalFileNameToolStripMenuItem.Name = "renameInputFileToOriginalFileNameToolStripMenuItem";
+            this.renameInputFileToOriginalFileNameToolStripMenuItem.Click += new System.EventHandler(this.RenameInputFileToOriginalFileNameToolStripMenuItem_Click);
             this.renameInputFileToOriginalFileNameToolStripMenuItem.Text = "Rename input file to original file name";
             // 
             // renameAllInputFileToOriginalFileNameToolStripMenuItem
             // 
             this.renameAllInputFileToOriginalFileNameToolStripMenuItem.Name = "renameAllInputFileToOriginalFileNameToolStripMenuItem";
+            this.renameAllInputFileToOriginalFileNameToolStripMenuItem.Click += new System.EventHandler(this.RenameAllInputFileToOriginalFileNameToolStripMenuItem_Click);
             this.renameAllInputFileToOriginalFileNameToolStripMenuItem.Text = "Rename all input files to original file name";
             // 
             // clearAllItemsToolStripMenuItem
