@@ -445,6 +445,16 @@ namespace Md5Creator
             catch { }
         }
 
+        private void newVersionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Download();
+        }
+
+        private void checkForTheLatestVersionToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DownloadA();
+        }
+
         private void delupdtefiles()
         {
             try

@@ -410,11 +410,13 @@ namespace Md5Creator
             // newVersionToolStripMenuItem
             // 
             this.newVersionToolStripMenuItem.Name = "newVersionToolStripMenuItem";
+            this.newVersionToolStripMenuItem.Click += new System.EventHandler(this.newVersionToolStripMenuItem_Click);
             this.newVersionToolStripMenuItem.Text = "New version";
             // 
             // checkForTheLatestVersionToolStripMenuItem
             // 
             this.checkForTheLatestVersionToolStripMenuItem.Name = "checkForTheLatestVersionToolStripMenuItem";
+            this.checkForTheLatestVersionToolStripMenuItem.Click += new System.EventHandler(this.checkForTheLatestVersionToolStripMenuItem_Click);
             this.checkForTheLatestVersionToolStripMenuItem.Text = "Check for the latest version";
             // 
             // payPalToolStripMenuItem

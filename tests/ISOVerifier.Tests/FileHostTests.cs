@@ -1,0 +1,120 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Windows.Forms;
+using Xunit;
+using static ISOVerifier.Tests.Ui;
+
+namespace ISOVerifier.Tests
+{
+    /// <summary>
+    /// Each test starts the stand-in file host (stubs/filehost.py) on a free loopback port and
+    /// sends this process's web requests through it, as http_proxy does for the program.
+    /// </summary>
+    public class FileHostTests : IDisposable
+    {
+        static readonly string Stubs = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
+        Process host;
+
+        void StartHost(string folder)
+        {
+            host = Process.Start(new ProcessStartInfo("python3", "\"" + Stubs + "/filehost.py\" 0 \"" + folder + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            var port = host.StandardOutput.ReadLine().Split(' ')[4];
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + port);
+        }
+
+        public void Dispose()
+        {
+            if (host != null && !host.HasExited) host.Kill();
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+        }
+
+        [Fact]
+        public void AFileListedInHashesTxtIsGenuine()
+        {
+            StartHost(Stubs + "/files");
+            Run(() =>
+            {
+                var form = Start();
+                var path = MakeFile("sample.iso", "genuine sample image\n");
+                VerifyTests.Verify(form, path);
+                WaitFor(() => Get<TextBox>(form, "textBox7").Text.Contains("en_genuine_sample_image_x64_dvd.iso"));
+                // The list arrives while the first run hashes; a file this small may be done before.
+                VerifyTests.Verify(form, path);
+                Assert.Equal("GENUINE - en_genuine_sample_image_x64_dvd.iso", Get<TextBox>(form, "textBox1").Text);
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void TheMirrorFillsTheListWhenTheFirstAddressFails()
+        {
+            var folder = Path.GetDirectoryName(MakeFile("hashes-mirror.txt", "mirror_release.iso: 1234567890123456789012345678901234567890"));
+            StartHost(folder);
+            Run(() =>
+            {
+                var form = Start();
+                Call(form, "onlineall");
+                WaitFor(() => Get<TextBox>(form, "textBox7").Text != "");
+                Assert.Equal("mirror_release.iso: 1234567890123456789012345678901234567890", Get<TextBox>(form, "textBox7").Text);
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void TheHomepageComesFromTheHostOrFromTheBuiltInName()
+        {
+            StartHost(Stubs + "/files");
+            Run(() =>
+            {
+                var form = Start();
+                var homepage = Get<TextBox>(form, "textBox13");
+                Call(form, "homepageall");
+                WaitFor(() => homepage.Text == "http://www.example.org/");
+                host.Kill();
+                host.WaitForExit();
+                Call(form, "homepageall");
+                Assert.Equal("http://www.example.com", homepage.Text);
+                Pump(1000);
+                Assert.Equal("http://www.example.com", homepage.Text);
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void NewVersionIsDownloadedBesideTheProgramAndOnTheDesktop()
+        {
+            StartHost(Stubs + "/files");
+            Run(() =>
+            {
+                var form = Start();
+                var saved = Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar";
+                var done = Answer(DialogResult.OK);
+                Get<ToolStripMenuItem>(form, "newVersionToolStripMenuItem").PerformClick();
+                WaitFor(() => done.Texts.Count == 1);
+                Assert.Contains("Download completed!", done.Text);
+                Assert.Equal(File.ReadAllText(Stubs + "/files/update.rar"), File.ReadAllText(saved));
+                File.Delete(saved);
+
+                var desktop = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+                Directory.CreateDirectory(desktop);
+                done = Answer(DialogResult.OK);
+                Get<ToolStripMenuItem>(form, "checkForTheLatestVersionToolStripMenuItem").PerformClick();
+                WaitFor(() => done.Texts.Count == 1);
+                Assert.Contains("Download to Desktop is completed!", done.Text);
+                Assert.True(File.Exists(desktop + "/Windows and Office Genuine ISO Verifier.rar"));
+                File.Delete(desktop + "/Windows and Office Genuine ISO Verifier.rar");
+
+                host.Kill();
+                host.WaitForExit();
+                var failed = Answer(DialogResult.OK);
+                Get<ToolStripMenuItem>(form, "newVersionToolStripMenuItem").PerformClick();
+                WaitFor(() => failed.Texts.Count == 1);
+                Assert.Contains("Download is not possible!", failed.Text);
+                Assert.False(File.Exists(saved));
+                Close(form);
+            });
+        }
+    }
+}
