@@ -40,12 +40,22 @@ namespace Md5Creator
             catch { }
         }
 
-        private void opensingle()
+        /// <summary>
+        /// The open-file dialog of both modes: ISO, EXE, IMG or all files.
+        /// </summary>
+        private OpenFileDialog izborfajla(string title, bool multiselect)
         {
             OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Title = "Input file";
+            openFileDialog.Title = title;
             openFileDialog.Filter = "ISO files (*.iso)|*.iso|EXE files (*.exe)|*.exe|IMG files (*.img)|*.img|All files (*.*)|*.*";
             openFileDialog.FilterIndex = 4;
+            openFileDialog.Multiselect = multiselect;
+            return openFileDialog;
+        }
+
+        private void opensingle()
+        {
+            OpenFileDialog openFileDialog = izborfajla("Input file", false);
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
             {
                 FileTextBox.Text = openFileDialog.FileName;
@@ -76,11 +86,7 @@ namespace Md5Creator
 
         private void openmultiple()
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.Title = "Input files";
-            openFileDialog.Filter = "ISO files (*.iso)|*.iso|EXE files (*.exe)|*.exe|IMG files (*.img)|*.img|All files (*.*)|*.*";
-            openFileDialog.FilterIndex = 4;
-            openFileDialog.Multiselect = true;
+            OpenFileDialog openFileDialog = izborfajla("Input files", true);
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
             {
                 foreach (string file in openFileDialog.FileNames)
@@ -96,9 +102,7 @@ namespace Md5Creator
         private void dodajfajl(string file)
         {
             FileInfo info = new FileInfo(file);
-            double mb = info.Length / 1024d / 1024d;
-            string size = mb < 1024 ? String.Format("{0:#.#0} MB", mb) : String.Format("{0:#.#0} GB", mb / 1024);
-            var row = new string[] { info.DirectoryName, info.Name, size, info.Extension, info.LastWriteTime.ToString(), info.CreationTime.ToString() };
+            var row = new string[] { info.DirectoryName, info.Name, velicina(info.Length), info.Extension, info.LastWriteTime.ToString(), info.CreationTime.ToString() };
             listView1.SmallImageList = imageList1;
             listView1.Items.Add(new ListViewItem(row, 0));
         }
@@ -158,27 +162,32 @@ namespace Md5Creator
         }
 
         /// <summary>
-        /// Size of the file in FileTextBox: whole MB into label14, and as text, in MB below 1024 MB
-        /// and in GB above, into label7 and label26.
+        /// Size of the file in FileTextBox: whole MB into label14, and as text into label7 and
+        /// label26.
         /// </summary>
         private void FileSize2()
         {
             try
             {
                 long length = new FileInfo(FileTextBox.Text).Length;
-                double mb = length / 1024d / 1024d;
-                label14.Text = ((long)mb).ToString();
-                if (mb < 1024)
-                {
-                    label7.Text = String.Format("{0:#.#0} MB", mb);
-                }
-                else
-                {
-                    label7.Text = String.Format("{0:#.#0} GB", mb / 1024);
-                }
+                label14.Text = (length / 1024 / 1024).ToString();
+                label7.Text = velicina(length);
                 label26.Text = label7.Text;
             }
             catch { }
+        }
+
+        /// <summary>
+        /// A size as text, in MB below 1024 MB and in GB above, formatted as total2() formats.
+        /// </summary>
+        private string velicina(long length)
+        {
+            double mb = length / 1024d / 1024d;
+            if (mb < 1024)
+            {
+                return String.Format("{0:#.#0} MB", mb);
+            }
+            return String.Format("{0:#.#0} GB", mb / 1024);
         }
 
         private void ukupno()

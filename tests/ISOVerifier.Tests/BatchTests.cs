@@ -11,11 +11,6 @@ namespace ISOVerifier.Tests
 {
     public class BatchTests
     {
-        static string Sha1(string path)
-        {
-            return string.Concat(SHA1.Create().ComputeHash(File.ReadAllBytes(path)).Select(b => b.ToString("X2")));
-        }
-
         /// <summary>Switches to the list mode and adds the files through the open dialog.</summary>
         static Form1 StartBatch(params string[] files)
         {
@@ -62,7 +57,7 @@ namespace ISOVerifier.Tests
                 for (int i = 0; i < 3; i++)
                 {
                     var row = rows.Single(r => r.SubItems[4].Text == "file" + i + ".iso");
-                    Assert.Equal(Sha1(files[i]), row.SubItems[0].Text);
+                    Assert.Equal(Hex(SHA1.Create(), files[i]), row.SubItems[0].Text);
                     Assert.Equal("Hash is not found in base!", row.SubItems[1].Text);
                     Assert.Equal(Path.GetDirectoryName(files[i]), row.SubItems[2].Text);
                     Assert.Equal(".00 MB", row.SubItems[3].Text);
@@ -84,7 +79,7 @@ namespace ISOVerifier.Tests
             {
                 var files = MakeFiles(2);
                 var form = StartBatch(files);
-                Get<TextBox>(form, "textBox7").Text = "known_release.iso: " + Sha1(files[1]);
+                Get<TextBox>(form, "textBox7").Text = "known_release.iso: " + Hex(SHA1.Create(), files[1]);
                 VerifyAll(form);
                 Assert.Equal("1", Get<Label>(form, "label39").Text);
                 Assert.Equal("1", Get<Label>(form, "label40").Text);
@@ -99,7 +94,7 @@ namespace ISOVerifier.Tests
                 Assert.Equal("Verify (SHA-256)", Get<Button>(form, "button4").Text);
                 VerifyAll(form);
                 var row = Get<ListView>(form, "listView2").Items[0];
-                Assert.Equal(string.Concat(SHA256.Create().ComputeHash(File.ReadAllBytes(files[0])).Select(b => b.ToString("X2"))), row.SubItems[0].Text);
+                Assert.Equal(Hex(SHA256.Create(), files[0]), row.SubItems[0].Text);
                 Close(form);
             });
         }
@@ -136,7 +131,7 @@ namespace ISOVerifier.Tests
             {
                 var files = MakeFiles(2);
                 var form = StartBatch(files);
-                Get<TextBox>(form, "textBox7").Text = "known_release.iso: " + Sha1(files[1]);
+                Get<TextBox>(form, "textBox7").Text = "known_release.iso: " + Hex(SHA1.Create(), files[1]);
                 VerifyAll(form);
                 var results = Get<ListView>(form, "listView2");
                 results.Items[0].Selected = true;
@@ -145,10 +140,10 @@ namespace ISOVerifier.Tests
                 Call(form, "CopyAllHashesToolStripMenuItem_Click");
                 Assert.Equal(results.Items[0].SubItems[0].Text + Environment.NewLine + results.Items[1].SubItems[0].Text + Environment.NewLine, Clipboard.GetText());
                 Call(form, "CopyAllHashesToolStripMenuItem1_Click");
-                Assert.Equal(Sha1(files[1]), Clipboard.GetText());
+                Assert.Equal(Hex(SHA1.Create(), files[1]), Clipboard.GetText());
                 Call(form, "CopyAllContentToolStripMenuItem1_Click");
-                Assert.Contains("Hash: " + Sha1(files[0]), Clipboard.GetText());
-                Assert.DoesNotContain(Sha1(files[1]), Clipboard.GetText());
+                Assert.Contains("Hash: " + Hex(SHA1.Create(), files[0]), Clipboard.GetText());
+                Assert.DoesNotContain(Hex(SHA1.Create(), files[1]), Clipboard.GetText());
 
                 var menu = Get<ContextMenuStrip>(form, "contextMenuStrip2");
                 Call(form, "ContextMenuStrip2_Opening", menu, new System.ComponentModel.CancelEventArgs());

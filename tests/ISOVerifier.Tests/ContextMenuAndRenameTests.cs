@@ -10,11 +10,6 @@ namespace ISOVerifier.Tests
 {
     public class ContextMenuAndRenameTests
     {
-        static string Sha1(string path)
-        {
-            return string.Concat(SHA1.Create().ComputeHash(File.ReadAllBytes(path)).Select(b => b.ToString("X2")));
-        }
-
         [Fact]
         public void ContextMenuEnabledIsRegisteredKeptAfterARestartAndDisabledRemovesIt()
         {
@@ -76,7 +71,7 @@ namespace ISOVerifier.Tests
             {
                 var path = MakeFile("download.iso", "a genuine download");
                 var form = Start();
-                Get<TextBox>(form, "textBox7").Text = "en_release_x64_dvd.iso: " + Sha1(path);
+                Get<TextBox>(form, "textBox7").Text = "en_release_x64_dvd.iso: " + Hex(SHA1.Create(), path);
                 VerifyTests.Verify(form, path);
                 Assert.True(Get<ToolStripMenuItem>(form, "renameToolStripMenuItem").Enabled);
                 Call(form, "renameToolStripMenuItem_Click");
@@ -101,7 +96,7 @@ namespace ISOVerifier.Tests
                 Call(form, "CheckMultipleISOToolStripMenuItem_Click");
                 Answer(ChooseFile("\"" + genuine + "\" \"" + unknown + "\""));
                 Call(form, "SelectFileButton_Click");
-                Get<TextBox>(form, "textBox7").Text = "de_release_x86_dvd.iso: " + Sha1(genuine);
+                Get<TextBox>(form, "textBox7").Text = "de_release_x86_dvd.iso: " + Hex(SHA1.Create(), genuine);
                 var summary = Answer(DialogResult.OK);
                 Get<Button>(form, "button4").PerformClick();
                 WaitFor(() => summary.Texts.Count == 1);

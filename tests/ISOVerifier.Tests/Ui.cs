@@ -190,6 +190,12 @@ namespace ISOVerifier.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>The file's hash as upper-case hex, as the program shows it.</summary>
+        public static string Hex(System.Security.Cryptography.HashAlgorithm algorithm, string path)
+        {
+            return string.Concat(algorithm.ComputeHash(File.ReadAllBytes(path)).Select(b => b.ToString("X2")));
+        }
+
         public static string MakeFile(string name, string content)
         {
             var folder = Path.Combine(Path.GetTempPath(), "isoverifier-tests", Guid.NewGuid().ToString("N"));

@@ -14,11 +14,6 @@ namespace ISOVerifier.Tests
 {
     public class VerifyTests
     {
-        static string Hex(HashAlgorithm algorithm, string path)
-        {
-            return string.Concat(algorithm.ComputeHash(File.ReadAllBytes(path)).Select(b => b.ToString("X2")));
-        }
-
         /// <summary>Loads the file as the open dialog does and clicks the verify control.</summary>
         internal static void Verify(Form1 form, string path, string control = "GenerateHashButton")
         {
