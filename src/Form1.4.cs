@@ -337,8 +337,6 @@ namespace Md5Creator
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
-                this.label3.Visible = false;
-                this.label10.Visible = false;
                 if (File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar"))
                 {
                     File.Delete(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar");
@@ -351,17 +349,18 @@ namespace Md5Creator
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 }
                 MsgBox.Show("Download completed!", this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
-                this.ProgressBar.Visible = false;
-                enable();
-                // textBox2 also supplies the save dialog's start folder.
-                this.textBox2.Text = "";
-                this.label3.Visible = false;
-                this.label10.Visible = false;
-                // The same title text is set in Completed1 and osvezi_Click; keep the three alike.
-                this.Text = "Windows and Office Genuine ISO Verifier v.11.12.34.23";
-                this.label4.Text = "Ready";
-                this.pictureBox4.Visible = false;
             }
+            // Both outcomes give the window back as it was before the download.
+            this.ProgressBar.Visible = false;
+            enable();
+            // textBox2 also supplies the save dialog's start folder.
+            this.textBox2.Text = "";
+            this.label3.Visible = false;
+            this.label10.Visible = false;
+            // The same title text is set in Completed1 and osvezi_Click; keep the three alike.
+            this.Text = "Windows and Office Genuine ISO Verifier v.11.12.34.23";
+            this.label4.Text = "Ready";
+            this.pictureBox4.Visible = false;
         }
 
         /// <summary>
@@ -413,8 +412,6 @@ namespace Md5Creator
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
-                this.label3.Visible = false;
-                this.label10.Visible = false;
                 if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar"))
                 {
                     File.Delete(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar");
@@ -427,15 +424,16 @@ namespace Md5Creator
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 }
                 MsgBox.Show("Download to Desktop is completed!", this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
-                this.ProgressBar.Visible = false;
-                this.enable();
-                this.textBox2.Text = "";
-                this.label3.Visible = false;
-                this.label10.Visible = false;
-                this.Text = "Windows and Office Genuine ISO Verifier v.11.12.34.23";
-                this.label4.Text = "Ready";
-                this.pictureBox4.Visible = false;
             }
+            // Both outcomes give the window back as it was before the download.
+            this.ProgressBar.Visible = false;
+            this.enable();
+            this.textBox2.Text = "";
+            this.label3.Visible = false;
+            this.label10.Visible = false;
+            this.Text = "Windows and Office Genuine ISO Verifier v.11.12.34.23";
+            this.label4.Text = "Ready";
+            this.pictureBox4.Visible = false;
         }
 
         /// <summary>

@@ -125,6 +125,7 @@ namespace Md5Creator
                         byte[] readAheadBuffer, buffer;
                         int readAheadBytesRead, bytesRead;
                         long totalBytesRead = 0;
+                        int lastPercent = -1;
 
                         buffer = new byte[4096];
                         // For an empty file this first read returns 0. The loop still runs once
@@ -171,10 +172,15 @@ namespace Md5Creator
                             }
 
                             // The total counts bytes read, which runs one chunk ahead of bytes
-                            // hashed. For the 10,000-byte file the reports are 81 (8192*100/10000,
-                            // truncated), 100 and 100, so 100 is shown before the last block is
-                            // hashed.
-                            ((BackgroundWorker)sender).ReportProgress((int)((double)totalBytesRead * 100 / (double)length));
+                            // hashed. A whole percentage is reported only when it differs from the
+                            // last one reported, so the window is not flooded on large files. For
+                            // the 10,000-byte file the reports are 81 (8192*100/10000, truncated)
+                            // and 100, so 100 is shown before the last block is hashed.
+                            int percent = (int)((double)totalBytesRead * 100 / (double)length);
+                            if (percent != lastPercent)
+                            {
+                                ((BackgroundWorker)sender).ReportProgress(lastPercent = percent);
+                            }
                         }
                         while (bytesRead != 0);
 
@@ -896,6 +902,7 @@ namespace Md5Creator
                     byte[] readAheadBuffer, buffer;
                     int readAheadBytesRead, bytesRead;
                     long totalBytesRead = 0;
+                    int lastPercent = -1;
 
                     buffer = new byte[4096];
                     bytesRead = input.Read(buffer, 0, buffer.Length);
@@ -928,7 +935,11 @@ namespace Md5Creator
                             hasher.TransformBlock(readAheadBuffer, 0, readAheadBytesRead, readAheadBuffer, 0);
                         }
 
-                        ((BackgroundWorker)sender).ReportProgress((int)((double)totalBytesRead * 100 / (double)length));
+                        int percent = (int)((double)totalBytesRead * 100 / (double)length);
+                        if (percent != lastPercent)
+                        {
+                            ((BackgroundWorker)sender).ReportProgress(lastPercent = percent);
+                        }
                     }
                     while (bytesRead != 0);
 

@@ -108,12 +108,12 @@ namespace ISOVerifier.Tests
                 using (var stream = File.OpenWrite(path)) stream.SetLength(2L * 1024 * 1024 * 1024);
                 var form = StartBatch(path);
                 Get<Button>(form, "button4").PerformClick();
-                // The worker floods the message queue with progress, so the test does not pump
-                // before the abort; the tick shows the running file's progress in its row.
-                Call(form, "timer6_Tick");
+                // The timer shows the running file's progress in its row while the window pumps.
+                Pump(1000);
+                Assert.True(Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorker3").IsBusy);
                 Assert.EndsWith("%", Get<ListView>(form, "listView1").Items[0].SubItems[2].Text);
-                Call(form, "Button3_Click_1");
-                WaitFor(() => !Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorker3").IsBusy);
+                Get<Button>(form, "button3").PerformClick();
+                WaitFor(() => !Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorker3").IsBusy, 5);
                 Pump(300);
                 Assert.Single(Get<ListView>(form, "listView1").Items);
                 Assert.Equal("2.00 GB", Get<ListView>(form, "listView1").Items[0].SubItems[2].Text);

@@ -105,14 +105,29 @@ namespace ISOVerifier.Tests
                 Assert.Contains("Download to Desktop is completed!", done.Text);
                 Assert.True(File.Exists(desktop + "/Windows and Office Genuine ISO Verifier.rar"));
                 File.Delete(desktop + "/Windows and Office Genuine ISO Verifier.rar");
+                Close(form);
+            });
+        }
 
-                host.Kill();
-                host.WaitForExit();
+        [Fact]
+        public void AFailedDownloadGivesTheWindowBack()
+        {
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:9");
+            Run(() =>
+            {
+                var form = Start();
                 var failed = Answer(DialogResult.OK);
-                Get<ToolStripMenuItem>(form, "newVersionToolStripMenuItem").PerformClick();
+                Call(form, "newVersionToolStripMenuItem_Click");
+                Assert.Equal("Downloading, please wait...", form.Text);
                 WaitFor(() => failed.Texts.Count == 1);
+                Pump(200);
                 Assert.Contains("Download is not possible!", failed.Text);
-                Assert.False(File.Exists(saved));
+                Assert.False(File.Exists(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar"));
+                Assert.Equal("Windows and Office Genuine ISO Verifier v.11.12.34.23", form.Text);
+                Assert.Equal("Ready", Get<Label>(form, "label4").Text);
+                Assert.True(Get<MenuStrip>(form, "menuStrip1").Enabled);
+                Assert.True(Get<TextBox>(form, "FileTextBox").Enabled);
+                Assert.True(Get<GroupBox>(form, "groupBox1").Enabled && Get<GroupBox>(form, "groupBox2").Enabled);
                 Close(form);
             });
         }

@@ -90,8 +90,11 @@ namespace ISOVerifier.Tests
                 Call(form, "opensingle");
                 Call(form, "verifyiso_Click");
                 Assert.False(Get<Button>(form, "SelectFileButton").Enabled);
-                Call(form, "button1_Click");
-                WaitFor(() => !Get<BackgroundWorker>(form, "BackgroundWorker").IsBusy);
+                // The window keeps answering while the run is under way, and Abort ends it at once.
+                Pump(1000);
+                Assert.True(Get<BackgroundWorker>(form, "BackgroundWorker").IsBusy);
+                Get<Button>(form, "button1").PerformClick();
+                WaitFor(() => !Get<BackgroundWorker>(form, "BackgroundWorker").IsBusy, 5);
                 Pump(200);
                 Assert.Equal("", Get<TextBox>(form, "txtSHA1HashData").Text);
                 Assert.Equal("", Get<TextBox>(form, "textBox1").Text);
