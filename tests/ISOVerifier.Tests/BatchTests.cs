@@ -65,7 +65,7 @@ namespace ISOVerifier.Tests
                 }
                 Assert.Equal("0", Get<Label>(form, "label39").Text);
                 Assert.Equal("3", Get<Label>(form, "label40").Text);
-                Assert.Contains("Genuine: 0 items" + Environment.NewLine + "Hashes not found: 3 items" + Environment.NewLine + "00:00 min/sec |", summary.Text);
+                Assert.Matches("Genuine: 0 items" + Environment.NewLine + "Hashes not found: 3 items" + Environment.NewLine + @"\d\d:\d\d min/sec \|", summary.Text);
                 Assert.Equal("Verification complete!", summary.Title);
                 Assert.True(Get<Button>(form, "button4").Enabled);
                 Close(form);

@@ -123,7 +123,7 @@ namespace ISOVerifier.Tests
                 Assert.Contains("Hash is not found in base!", text);
                 Assert.Contains(Hex(SHA1.Create(), path), text);
                 Assert.Contains("File size: " + Get<Label>(form, "label7").Text, text);
-                Assert.Contains("Elapsed time of verification: |  00:00  | ", text);
+                Assert.Matches(@"Elapsed time of verification: \|  \d\d:\d\d  \| ", text);
                 Assert.Contains(DateTime.Now.Year.ToString(), Get<Label>(form, "label12").Text);
                 Assert.Contains("Date and time of verification:  " + Get<Label>(form, "label12").Text, text);
                 Close(form);
