@@ -275,9 +275,10 @@ namespace Md5Creator
 
             key.SetValue("", "Windows and Office Genuine ISO Verifier");
             key.SetValue("icon", textBox12.Text + ", 0");
+            key.Close();
 
             RegistryKey key2 = Registry.ClassesRoot.CreateSubKey("exefile\\Shell\\Windows and Office Genuine ISO Verifier\\command");
-            key2.SetValue("", textBox12.Text + " %1");
+            key2.SetValue("", "\"" + textBox12.Text + "\" %1");
             key2.Close();
         }
 
@@ -292,10 +293,11 @@ namespace Md5Creator
                 // "path, 0" selects the first icon resource of the executable. textBox12 must hold
                 // the bare executable path as set by path().
                 key.SetValue("icon", textBox12.Text + ", 0");
+                key.Close();
 
                 RegistryKey key2 = Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.exe\\shell\\subtitle\\command");
-                // Quoting %1 makes Explorer pass a path containing spaces as a single argument.
-                key2.SetValue("", textBox12.Text + " \"%1\"");
+                // Quoting the program path and %1 makes Explorer keep a path containing spaces whole.
+                key2.SetValue("", "\"" + textBox12.Text + "\" \"%1\"");
                 key2.Close();
             }
             catch{ }
@@ -310,9 +312,10 @@ namespace Md5Creator
 
                 key.SetValue("", "Windows and Office Genuine ISO Verifier");
                 key.SetValue("icon", textBox12.Text + ", 0");
+                key.Close();
 
                 RegistryKey key2 = Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.iso\\shell\\subtitle\\command");
-                key2.SetValue("", textBox12.Text + " \"%1\"");
+                key2.SetValue("", "\"" + textBox12.Text + "\" \"%1\"");
                 key2.Close();
             }
             catch { }
@@ -327,9 +330,10 @@ namespace Md5Creator
 
                 key.SetValue("", "Windows and Office Genuine ISO Verifier");
                 key.SetValue("icon", textBox12.Text + ", 0");
+                key.Close();
 
                 RegistryKey key2 = Registry.ClassesRoot.CreateSubKey("SystemFileAssociations\\.img\\shell\\subtitle\\command");
-                key2.SetValue("", textBox12.Text + " \"%1\"");
+                key2.SetValue("", "\"" + textBox12.Text + "\" \"%1\"");
                 key2.Close();
             }
             catch{ }
@@ -342,6 +346,7 @@ namespace Md5Creator
                 //Enable - All files                  
                 RegistryKey key = Registry.ClassesRoot.CreateSubKey("*");
                 key.SetValue("Check", "Enabled");
+                key.Close();
             }
             catch { }
         }
@@ -353,6 +358,7 @@ namespace Md5Creator
                 //Enable - All files                  
                 RegistryKey key = Registry.ClassesRoot.CreateSubKey("*");
                 key.SetValue("Check", "Disabled");
+                key.Close();
             }
             catch { }
         }
@@ -405,6 +411,7 @@ namespace Md5Creator
             {
                 RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Classes\Classes");
                 key.SetValue("Detect", "ON");
+                key.Close();
             }
             catch { }
         }
@@ -415,6 +422,7 @@ namespace Md5Creator
             {
                 RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Classes\Classes");
                 key.SetValue("Detect", "OFF");
+                key.Close();
             }
             catch { }
         }
@@ -427,6 +435,7 @@ namespace Md5Creator
                 // "Uklj" and "Isklj" are compared literally in path(), so they must be spelled the
                 // same in both places.
                 key.SetValue("Provjer", "Uklj");
+                key.Close();
             }
             catch{ }
         }
@@ -437,6 +446,7 @@ namespace Md5Creator
             {
                 RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\Classes");
                 key.SetValue("Provjer", "Isklj");
+                key.Close();
             }
             catch { }
         }

@@ -26,7 +26,7 @@ namespace ISOVerifier.Tests
                         Assert.Equal(exe + ", 0", key.GetValue("icon"));
                     }
                     using (var key = Registry.ClassesRoot.OpenSubKey(@"SystemFileAssociations\" + type + @"\shell\subtitle\command"))
-                        Assert.Equal(exe + " \"%1\"", key.GetValue(""));
+                        Assert.Equal("\"" + exe + "\" \"%1\"", key.GetValue(""));
                 }
                 using (var key = Registry.ClassesRoot.OpenSubKey("*")) Assert.Equal("Enabled", key.GetValue("Check"));
                 using (var key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Classes\Classes")) Assert.Equal("ON", key.GetValue("Detect"));
