@@ -331,9 +331,9 @@ namespace Md5Creator
         }
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {
-            // Success is judged only by the size of the file on disk, not by e.Error or
-            // e.Cancelled. A zero-length file counts as a failed download and is deleted.
-            if (new FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0L)
+            // A download that ended in an error, or left a zero-length file, counts as failed and
+            // its file is deleted. The error is checked first, as a failed transfer may leave no file.
+            if (e.Error != null || new FileInfo(Path.GetDirectoryName(Application.ExecutablePath) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0L)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);
@@ -408,7 +408,7 @@ namespace Md5Creator
         }
         private void Completed1(object sender, AsyncCompletedEventArgs e)
         {
-            if (new FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0L)
+            if (e.Error != null || new FileInfo(Environment.GetFolderPath(Environment.SpecialFolder.Desktop) + "/Windows and Office Genuine ISO Verifier.rar").Length == 0L)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Info);

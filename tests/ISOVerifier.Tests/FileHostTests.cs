@@ -128,6 +128,18 @@ namespace ISOVerifier.Tests
                 Assert.True(Get<MenuStrip>(form, "menuStrip1").Enabled);
                 Assert.True(Get<TextBox>(form, "FileTextBox").Enabled);
                 Assert.True(Get<GroupBox>(form, "groupBox1").Enabled && Get<GroupBox>(form, "groupBox2").Enabled);
+
+                // With no desktop folder the failed download leaves no file at all.
+                var desktop = Environment.GetEnvironmentVariable("XDG_DESKTOP_DIR");
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")));
+                failed = Answer(DialogResult.OK);
+                Call(form, "checkForTheLatestVersionToolStripMenuItem_Click");
+                WaitFor(() => failed.Texts.Count == 1);
+                Pump(200);
+                Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
+                Assert.Contains("Download is not possible!", failed.Text);
+                Assert.Equal("Ready", Get<Label>(form, "label4").Text);
+                Assert.True(Get<MenuStrip>(form, "menuStrip1").Enabled);
                 Close(form);
             });
         }
