@@ -211,6 +211,16 @@ namespace Md5Creator
             {
                 return;
             }
+            // A run that failed, such as on a file removed after it was listed, has no Result
+            // either. The controls come back as after an abort, the item stays in the list, and
+            // the error is shown.
+            if (e.Error != null)
+            {
+                Button3_Click_1(sender, e);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
+                return;
+            }
 
             var sb = new StringBuilder();
             label3.Visible = false;
@@ -307,8 +317,10 @@ namespace Md5Creator
             button4.Image = Resources.anim;
             // rezultat reads txtSHA1HashData, so it must run after the hash text is written above.
             rezultat();
-            // Undoes the highlight before the item is removed below.
-            listView1.Items[0].SubItems[0].BackColor = Color.White;
+            // Undoes the highlight before the item is removed below. The list may have been
+            // cleared while the file was hashed.
+            if (listView1.Items.Count > 0)
+                listView1.Items[0].SubItems[0].BackColor = Color.White;
             // Selecting item 0 is what the removal loop below keys on. Only the first item, the
             // one just verified, is removed.
             if (listView1.Items.Count > 0)

@@ -32,6 +32,15 @@ namespace Md5Creator
             if (e.Cancelled == true)
             {
             }
+            // A failed run, such as on a file removed after it was listed, has no Result either.
+            // The controls come back as after an abort, the item stays in the list, and the
+            // error is shown.
+            else if (e.Error != null)
+            {
+                Button3_Click_1(sender, e);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                MsgBox.Show(e.Error.Message, this.Text, MsgBox.Buttons.OK, MsgBox.Icon.Warning);
+            }
             else
             {
 
@@ -273,7 +282,9 @@ namespace Md5Creator
                 rezultat();
 
 
-                listView1.Items[0].SubItems[0].BackColor = Color.White;
+                // The list may have been cleared while the file was hashed.
+                if (listView1.Items.Count > 0)
+                    listView1.Items[0].SubItems[0].BackColor = Color.White;
                 if (listView1.Items.Count > 0)
                 {
                     listView1.Items[0].Selected = true;

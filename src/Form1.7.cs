@@ -223,6 +223,15 @@ namespace Md5Creator
             {
                 return;
             }
+            // A failed run, such as on a file removed after it was chosen, has no Result either:
+            // the controls come back as after an abort, and the error is shown.
+            if (e.Error != null)
+            {
+                button1_Click(sender, e);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show(e.Error.Message, this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Warning);
+                return;
+            }
             var sb = new System.Text.StringBuilder();
             foreach (byte b in (byte[])e.Result)
             {

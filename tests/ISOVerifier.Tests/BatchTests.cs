@@ -125,6 +125,57 @@ namespace ISOVerifier.Tests
         }
 
         [Fact]
+        public void AFileGoneBeforeItsTurnStopsTheListWithItsErrorWithEitherHash()
+        {
+            Run(() =>
+            {
+                var files = MakeFiles(3);
+                var form = StartBatch(files);
+                var inputs = Get<ListView>(form, "listView1");
+                File.Delete(files[1]);
+                foreach (var sha256 in new[] { false, true })
+                {
+                    Get<RadioButton>(form, "radioButton2").Checked = sha256;
+                    var error = Answer(DialogResult.OK);
+                    Get<Button>(form, "button4").PerformClick();
+                    WaitFor(() => error.Texts.Count == 1);
+                    Pump(200);
+                    Assert.Contains("Could not find file", error.Text);
+                    Assert.Equal(new[] { "file1.iso", "file2.iso" }, inputs.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+                    Assert.Single(Get<ListView>(form, "listView2").Items);
+                    Assert.True(Get<Button>(form, "button4").Enabled);
+                    Assert.True(Get<ToolStripMenuItem>(form, "fajlToolStripMenuItem").Enabled);
+                }
+                Close(form);
+            });
+        }
+
+        [Fact]
+        public void ClearingTheListWhileAFileIsHashedEndsTheRunWithEitherHash()
+        {
+            Run(() =>
+            {
+                var path = MakeFile("large.iso", "");
+                using (var stream = File.OpenWrite(path)) stream.SetLength(128L * 1024 * 1024);
+                var form = StartBatch(path);
+                foreach (var sha256 in new[] { false, true })
+                {
+                    Get<RadioButton>(form, "radioButton2").Checked = sha256;
+                    var answers = Answer(DialogResult.Yes, DialogResult.OK);
+                    Get<Button>(form, "button4").PerformClick();
+                    Call(form, "ClearAllToolStripMenuItem_Click");
+                    WaitFor(() => answers.Texts.Count == 2);
+                    Assert.Contains("Hashes not found: " + (sha256 ? 2 : 1) + " items", answers.Texts[1]);
+                    Assert.True(Get<Button>(form, "button4").Enabled);
+                    Answer(ChooseFile("\"" + path + "\""));
+                    Call(form, "SelectFileButton_Click");
+                }
+                File.Delete(path);
+                Close(form);
+            });
+        }
+
+        [Fact]
         public void TheResultListMenusCopyDeleteAndRetryWithSha256()
         {
             Run(() =>

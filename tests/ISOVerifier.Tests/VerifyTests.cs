@@ -107,6 +107,28 @@ namespace ISOVerifier.Tests
         }
 
         [Fact]
+        public void AFileGoneBeforeItIsHashedShowsTheErrorAndUnlocksTheControls()
+        {
+            Run(() =>
+            {
+                var form = Start();
+                var path = MakeFile("gone.iso", "bytes of a file removed before Verify");
+                Answer(ChooseFile(path));
+                Call(form, "opensingle");
+                File.Delete(path);
+                var error = Answer(DialogResult.OK);
+                Call(form, "verifyiso_Click");
+                WaitFor(() => error.Texts.Count == 1);
+                Pump(200);
+                Assert.Contains("Could not find file", error.Text);
+                Assert.Equal("", Get<TextBox>(form, "txtSHA1HashData").Text);
+                Assert.True(Get<Button>(form, "GenerateHashButton").Enabled);
+                Assert.True(Get<ToolStripMenuItem>(form, "fajlToolStripMenuItem").Enabled);
+                Close(form);
+            });
+        }
+
+        [Fact]
         public void TheReportHoldsTheResult()
         {
             Run(() =>
