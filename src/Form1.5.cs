@@ -317,14 +317,12 @@ namespace Md5Creator
             button4.Image = Resources.anim;
             // rezultat reads txtSHA1HashData, so it must run after the hash text is written above.
             rezultat();
-            // Undoes the highlight before the item is removed below. The list may have been
-            // cleared while the file was hashed.
-            if (listView1.Items.Count > 0)
-                listView1.Items[0].SubItems[0].BackColor = Color.White;
-            // Selecting item 0 is what the removal loop below keys on. Only the first item, the
-            // one just verified, is removed.
+            // Undoes the highlight before the item is removed below. Selecting item 0 is what the
+            // removal loop keys on; only the first item, the one just verified, is removed. The
+            // list may have been cleared while the file was hashed.
             if (listView1.Items.Count > 0)
             {
+                listView1.Items[0].SubItems[0].BackColor = Color.White;
                 listView1.Items[0].Selected = true;
                 listView1.Select();
             }

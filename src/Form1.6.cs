@@ -284,9 +284,8 @@ namespace Md5Creator
 
                 // The list may have been cleared while the file was hashed.
                 if (listView1.Items.Count > 0)
-                    listView1.Items[0].SubItems[0].BackColor = Color.White;
-                if (listView1.Items.Count > 0)
                 {
+                    listView1.Items[0].SubItems[0].BackColor = Color.White;
                     listView1.Items[0].Selected = true;
                     listView1.Select();
                 }
