@@ -43,7 +43,7 @@ namespace Md5Creator
             this.izlaz = new System.Windows.Forms.ToolStripMenuItem();
             this.editToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.verifyUsingSHA1ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.verifyUsingSHA1ToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.verifyUsingSHA256ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.programOnTheContextMenuToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.enabledToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.disabledToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -58,7 +58,7 @@ namespace Md5Creator
             this.checkForTheLatestVersionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.payPalToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip();
-            this.removeDuplicateToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.copySelectedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.copyAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deleteSelectedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.clearAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -318,7 +318,7 @@ namespace Md5Creator
             // 
             this.editToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.verifyUsingSHA1ToolStripMenuItem,
-            this.verifyUsingSHA1ToolStripMenuItem1,
+            this.verifyUsingSHA256ToolStripMenuItem,
             this.programOnTheContextMenuToolStripMenuItem});
             this.editToolStripMenuItem.Name = "editToolStripMenuItem";
             this.editToolStripMenuItem.Text = "Edit";
@@ -330,11 +330,11 @@ namespace Md5Creator
             this.verifyUsingSHA1ToolStripMenuItem.Enabled = false;
             this.verifyUsingSHA1ToolStripMenuItem.Click += new System.EventHandler(this.VerifyUsingSHA1ToolStripMenuItem_Click);
             // 
-            // verifyUsingSHA1ToolStripMenuItem1
+            // verifyUsingSHA256ToolStripMenuItem
             // 
-            this.verifyUsingSHA1ToolStripMenuItem1.Name = "verifyUsingSHA1ToolStripMenuItem1";
-            this.verifyUsingSHA1ToolStripMenuItem1.Text = "Verify using SHA-256";
-            this.verifyUsingSHA1ToolStripMenuItem1.Click += new System.EventHandler(this.VerifyUsingSHA1ToolStripMenuItem1_Click);
+            this.verifyUsingSHA256ToolStripMenuItem.Name = "verifyUsingSHA256ToolStripMenuItem";
+            this.verifyUsingSHA256ToolStripMenuItem.Text = "Verify using SHA-256";
+            this.verifyUsingSHA256ToolStripMenuItem.Click += new System.EventHandler(this.VerifyUsingSHA256ToolStripMenuItem_Click);
             // 
             // programOnTheContextMenuToolStripMenuItem
             // 
@@ -428,7 +428,7 @@ namespace Md5Creator
             // contextMenuStrip1
             // 
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.removeDuplicateToolStripMenuItem,
+            this.copySelectedToolStripMenuItem,
             this.copyAllToolStripMenuItem,
             this.deleteSelectedToolStripMenuItem,
             this.clearAllToolStripMenuItem,
@@ -438,11 +438,11 @@ namespace Md5Creator
             this.contextMenuStrip1.Name = "contextMenuStrip1";
             this.contextMenuStrip1.Opening += new System.ComponentModel.CancelEventHandler(this.ContextMenuStrip1_Opening);
             // 
-            // removeDuplicateToolStripMenuItem
+            // copySelectedToolStripMenuItem
             // 
-            this.removeDuplicateToolStripMenuItem.Name = "removeDuplicateToolStripMenuItem";
-            this.removeDuplicateToolStripMenuItem.Text = "Copy selected";
-            this.removeDuplicateToolStripMenuItem.Click += new System.EventHandler(this.RemoveDuplicateToolStripMenuItem_Click);
+            this.copySelectedToolStripMenuItem.Name = "copySelectedToolStripMenuItem";
+            this.copySelectedToolStripMenuItem.Text = "Copy selected";
+            this.copySelectedToolStripMenuItem.Click += new System.EventHandler(this.CopySelectedToolStripMenuItem_Click);
             // 
             // copyAllToolStripMenuItem
             // 
@@ -1847,7 +1847,7 @@ namespace Md5Creator
         private System.Windows.Forms.ToolStripMenuItem checkForTheLatestVersionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem payPalToolStripMenuItem;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem removeDuplicateToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem copySelectedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem copyAllToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem deleteSelectedToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem clearAllToolStripMenuItem;
@@ -2009,7 +2009,7 @@ namespace Md5Creator
             GenerateHashButton1.Enabled = false;
 
             verifyUsingSHA1ToolStripMenuItem.Enabled = false;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = true;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = true;
 
             radioButton1.Checked = true;
             radioButton2.Checked = false;
@@ -2044,7 +2044,7 @@ namespace Md5Creator
 
         }
 
-        private void VerifyUsingSHA1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        private void VerifyUsingSHA256ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             textBox28.Text = "";
             txtSHA1HashData.Text = "";
@@ -2055,7 +2055,7 @@ namespace Md5Creator
             GenerateHashButton1.Enabled = true;
 
             verifyUsingSHA1ToolStripMenuItem.Enabled = true;
-            verifyUsingSHA1ToolStripMenuItem1.Enabled = false;
+            verifyUsingSHA256ToolStripMenuItem.Enabled = false;
 
             radioButton1.Checked = false;
             radioButton2.Checked = true;
@@ -2107,7 +2107,7 @@ namespace Md5Creator
         private System.Windows.Forms.ToolStripMenuItem verifyISOFileToolStripMenuItem;
         private System.Windows.Forms.TextBox textBox28;
         private System.Windows.Forms.ToolStripMenuItem verifyUsingSHA1ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem verifyUsingSHA1ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem verifyUsingSHA256ToolStripMenuItem;
 
         private void BackgroundWorker5_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {

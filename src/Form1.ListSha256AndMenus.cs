@@ -460,7 +460,7 @@ namespace Md5Creator
             }
         }
 
-        private void RemoveDuplicateToolStripMenuItem_Click(object sender, EventArgs e)
+        private void CopySelectedToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
             try
@@ -570,7 +570,7 @@ namespace Md5Creator
                 if (listView1.Items.Count == 0)
                 {
 
-                    removeDuplicateToolStripMenuItem.Enabled = false;
+                    copySelectedToolStripMenuItem.Enabled = false;
                     copyAllToolStripMenuItem.Enabled = false;
                     deleteSelectedToolStripMenuItem.Enabled = false;
                     clearAllToolStripMenuItem.Enabled = false;
@@ -581,7 +581,7 @@ namespace Md5Creator
                 if (listView1.Items.Count > 0)
                 {
 
-                    removeDuplicateToolStripMenuItem.Enabled = true;
+                    copySelectedToolStripMenuItem.Enabled = true;
                     copyAllToolStripMenuItem.Enabled = true;
                     deleteSelectedToolStripMenuItem.Enabled = true;
                     clearAllToolStripMenuItem.Enabled = true;

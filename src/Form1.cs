@@ -1005,9 +1005,9 @@ namespace Md5Creator
         {
             try
             {
-                string ITEMCREDENTIALTOOLS_check = textBox23.Lines[0].ToString();
+                string address = textBox23.Lines[0].ToString();
                 {
-                    string starUpPath_ITEMCREDENTIALTOOLS = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
+                    string path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
                     WebClient wc = new WebClient();
                     wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed3);
                     wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged3);
@@ -1015,9 +1015,9 @@ namespace Md5Creator
                     // while the transfer is still going. If the file does not exist yet,
                     // GetAttributes throws into the empty catch, but the download keeps running.
                     // The file name must match the one used by the three helpers Completed3 calls.
-                    wc.DownloadFileAsync(new System.Uri(ITEMCREDENTIALTOOLS_check), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt");
-                    File.SetAttributes(starUpPath_ITEMCREDENTIALTOOLS, File.GetAttributes(starUpPath_ITEMCREDENTIALTOOLS) | FileAttributes.Hidden);
-                    File.SetAttributes(starUpPath_ITEMCREDENTIALTOOLS, File.GetAttributes(starUpPath_ITEMCREDENTIALTOOLS) | FileAttributes.System);
+                    wc.DownloadFileAsync(new System.Uri(address), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt");
+                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.Hidden);
+                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.System);
                 }
         
             }
@@ -1135,17 +1135,17 @@ namespace Md5Creator
         {
             try
             {
-                string ITEMCREDENTIALTOOLS_check = textBox23.Lines[1].ToString();
+                string address = textBox23.Lines[1].ToString();
                 {
-                    string starUpPath_ITEMCREDENTIALTOOLS = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
+                    string path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
                     WebClient wc = new WebClient();
                     wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed4);
                     wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged4);
                     // As in online(), the attribute calls below run before the asynchronous
                     // download has written anything.
-                    wc.DownloadFileAsync(new System.Uri(ITEMCREDENTIALTOOLS_check), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt");
-                    File.SetAttributes(starUpPath_ITEMCREDENTIALTOOLS, File.GetAttributes(starUpPath_ITEMCREDENTIALTOOLS) | FileAttributes.Hidden);
-                    File.SetAttributes(starUpPath_ITEMCREDENTIALTOOLS, File.GetAttributes(starUpPath_ITEMCREDENTIALTOOLS) | FileAttributes.System);
+                    wc.DownloadFileAsync(new System.Uri(address), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt");
+                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.Hidden);
+                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.System);
                 }
 
             }

@@ -68,7 +68,7 @@ namespace ISOVerifier.Tests
             Run(() =>
             {
                 var form = Start();
-                Call(form, "VerifyUsingSHA1ToolStripMenuItem1_Click");
+                Call(form, "VerifyUsingSHA256ToolStripMenuItem_Click");
                 var path = MakeFile("image.img", "bytes for the SHA-256 run");
                 Verify(form, path, "GenerateHashButton1");
                 Assert.Equal(64, Get<TextBox>(form, "txtSHA1HashData").Text.Length);
