@@ -176,7 +176,7 @@ namespace Md5Creator
                             // last one reported, so the window is not flooded on large files. For
                             // the 10,000-byte file the reports are 81 (8192*100/10000, truncated)
                             // and 100, so 100 is shown before the last block is hashed.
-                            int percent = (int)((double)totalBytesRead * 100 / (double)length);
+                            int percent = (int)((double)totalBytesRead * 100 / length);
                             if (percent != lastPercent)
                             {
                                 ((BackgroundWorker)sender).ReportProgress(lastPercent = percent);
@@ -555,7 +555,6 @@ namespace Md5Creator
             }
             else
             {
-                FileTextBox.Text = string.Empty;
                 FileTextBox.Text = string.Empty;
             }
         }
@@ -945,7 +944,7 @@ namespace Md5Creator
                             hasher.TransformBlock(readAheadBuffer, 0, readAheadBytesRead, readAheadBuffer, 0);
                         }
 
-                        int percent = (int)((double)totalBytesRead * 100 / (double)length);
+                        int percent = (int)((double)totalBytesRead * 100 / length);
                         if (percent != lastPercent)
                         {
                             ((BackgroundWorker)sender).ReportProgress(lastPercent = percent);

@@ -288,7 +288,7 @@ namespace Md5Creator
             {
                 // The address is the ninth line of textBox23 (index 8). With fewer lines, Lines[8]
                 // throws and the user sees the connection message from the catch below.
-                string address = this.textBox23.Lines[8].ToString();
+                string address = this.textBox23.Lines[8];
 
                 disable();
                 ProgressBar.Visible = true;
@@ -371,7 +371,7 @@ namespace Md5Creator
         {
             try
             {
-                string address = this.textBox23.Lines[9].ToString();
+                string address = this.textBox23.Lines[9];
 
                 disable();
                 ProgressBar.Visible = true;
@@ -445,7 +445,7 @@ namespace Md5Creator
         {
             try
             {
-                string address = this.textBox23.Lines[10].ToString();
+                string address = this.textBox23.Lines[10];
 
                 string path = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
 
@@ -490,10 +490,9 @@ namespace Md5Creator
                 string path1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
                 if (File.Exists(path1))
                 {
-                    string path = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage.txt";
                     // Attributes are reset to Normal for the read, and Hidden and System are added
                     // back afterwards, so the file stays hidden for as long as it exists.
-                    File.SetAttributes(path, FileAttributes.Normal);
+                    File.SetAttributes(path1, FileAttributes.Normal);
                     this.textBox13.Text = File.ReadAllText(path1);
                     this.textBox13.Focus();
                     File.SetAttributes(path1, File.GetAttributes(path1) | FileAttributes.Hidden);
@@ -556,7 +555,7 @@ namespace Md5Creator
         {
             try
             {
-                string address = this.textBox23.Lines[11].ToString();
+                string address = this.textBox23.Lines[11];
 
                 string path = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
                 
@@ -589,7 +588,7 @@ namespace Md5Creator
                 delhomepage1();
                 if (string.IsNullOrWhiteSpace(this.textBox13.Text))
                 {
-                    this.textBox13.Text = this.textBox15.Text.ToString();
+                    this.textBox13.Text = this.textBox15.Text;
                 }
             }
             catch (Exception)
@@ -604,8 +603,7 @@ namespace Md5Creator
                 string path1 = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
                 if (File.Exists(path1))
                 {
-                    string path = Path.GetDirectoryName(Application.ExecutablePath) + "/homepage1.txt";
-                    File.SetAttributes(path, FileAttributes.Normal);
+                    File.SetAttributes(path1, FileAttributes.Normal);
                     this.textBox15.Text = File.ReadAllText(path1);
                     this.textBox15.Focus();
                     File.SetAttributes(path1, File.GetAttributes(path1) | FileAttributes.Hidden);
@@ -969,7 +967,7 @@ namespace Md5Creator
             btnClear.Visible = true;
             button1.Visible = false;
             button2.Visible = true;
-            this.ControlBox = true; ;
+            this.ControlBox = true;
             this.label4.Text = "Ready";
             pictureBox3.Visible = false;
             this.GenerateHashButton.Enabled = true;

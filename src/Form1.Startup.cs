@@ -462,8 +462,7 @@ namespace Md5Creator
                     // GetValue returns null when the value is missing, and ToString then throws.
                     // The catch leaves label31 with its previous text, which path() then tests as
                     // it is.
-                    string val = _winKey.GetValue("Check").ToString();
-                    label31.Text = val;
+                    label31.Text = _winKey.GetValue("Check").ToString();
                 }
             }
 
@@ -476,8 +475,7 @@ namespace Md5Creator
             {
                 using (RegistryKey _winKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Classes\Classes"))
                 {
-                    string val = _winKey.GetValue("Detect").ToString();
-                    label32.Text = val;
+                    label32.Text = _winKey.GetValue("Detect").ToString();
                 }
             }
 
@@ -490,8 +488,7 @@ namespace Md5Creator
             {
                 using (RegistryKey _winKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Classes"))
                 {
-                    string val = _winKey.GetValue("Provjer").ToString();
-                    label33.Text = val;
+                    label33.Text = _winKey.GetValue("Provjer").ToString();
                 }
             }
 
@@ -502,8 +499,7 @@ namespace Md5Creator
         {
             try
             {
-                String todaysPath = System.Windows.Forms.Application.ExecutablePath;
-                textBox12.Text = todaysPath.ToString();
+                textBox12.Text = System.Windows.Forms.Application.ExecutablePath;
 
                 enabledisable();
                 enabledisable1();
@@ -585,10 +581,9 @@ namespace Md5Creator
 
         private void path1() //Adding path (context menu - command)
         {
-            String todaysPath = System.Windows.Forms.Application.ExecutablePath;
             // After this, textBox12 holds path plus " %1". It is no longer the bare executable
             // path that exe1, iso and esd build their values from.
-            textBox12.Text = todaysPath.ToString() + " %1";
+            textBox12.Text = System.Windows.Forms.Application.ExecutablePath + " %1";
         }
 
         private void deleteexe() //.exe
@@ -1077,26 +1072,25 @@ namespace Md5Creator
             try
             {
                 //Original path of the input file, edition/language and version of file in Textox1
-                textBox8.Text = FileTextBox.Text.ToString();
+                textBox8.Text = FileTextBox.Text;
 
                 //Saving the original directory/path of the input file in Textbox
-                string str = textBox8.Text;
                 // GetDirectoryName returns null for a root path and throws for invalid path
                 // characters. A throw is caught and skips the rest of rename(), leaving the menu
                 // state unchanged.
-                textBox17.Text = System.IO.Path.GetDirectoryName(str);
+                textBox17.Text = System.IO.Path.GetDirectoryName(textBox8.Text);
 
                 //Verification - Edition/Language
-                textBox9.Text = textBox4.Text.ToString();
+                textBox9.Text = textBox4.Text;
 
                 //Verification - Version of file
                 textBox19.Text = textBox1.Text;
 
                 //Verification result in textbox
-                textBox18.Text = textBox19.Text.ToString();
+                textBox18.Text = textBox19.Text;
 
                 //Editing file in textbox
-                textBox10.Text = textBox19.Text.ToString();
+                textBox10.Text = textBox19.Text;
 
                 //Renaming - file is included in verification
                 if (textBox9.Text == textBox18.Text)
@@ -1121,7 +1115,6 @@ namespace Md5Creator
                 int spaceComma7 = existingString7.IndexOf(":");
                 if (spaceComma7 != -1)
                 {
-                    existingString7 = textBox19.Text;
                     // The first colon is kept. "a.iso: 1558" becomes ": 1558". A drive colon such
                     // as "C:" would be found first.
                     textBox19.Text = existingString7.Remove(0, spaceComma7);

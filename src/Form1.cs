@@ -1005,20 +1005,18 @@ namespace Md5Creator
         {
             try
             {
-                string address = textBox23.Lines[0].ToString();
-                {
-                    string path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
-                    WebClient wc = new WebClient();
-                    wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed3);
-                    wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged3);
-                    // DownloadFileAsync returns at once, and the two attribute calls below run
-                    // while the transfer is still going. If the file does not exist yet,
-                    // GetAttributes throws into the empty catch, but the download keeps running.
-                    // The file name must match the one used by the three helpers Completed3 calls.
-                    wc.DownloadFileAsync(new System.Uri(address), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt");
-                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.Hidden);
-                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.System);
-                }
+                string address = textBox23.Lines[0];
+                string path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
+                WebClient wc = new WebClient();
+                wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed3);
+                wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged3);
+                // DownloadFileAsync returns at once, and the two attribute calls below run
+                // while the transfer is still going. If the file does not exist yet,
+                // GetAttributes throws into the empty catch, but the download keeps running.
+                // The file name must match the one used by the three helpers Completed3 calls.
+                wc.DownloadFileAsync(new System.Uri(address), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt");
+                File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.Hidden);
+                File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.System);
         
             }
             catch { }
@@ -1059,7 +1057,7 @@ namespace Md5Creator
                     // This copy runs right after onlineA only starts its download. It copies
                     // whatever textBox16 holds now, which is empty after onlineall, and Completed4
                     // copies again once the fallback finishes.
-                    textBox7.Text = textBox16.Text.ToString();
+                    textBox7.Text = textBox16.Text;
                 }
             }
             catch { }
@@ -1075,11 +1073,10 @@ namespace Md5Creator
                 string check_path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
                 if (File.Exists(check_path))
                 {
-                    string instalacija_path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponline.txt";
                     // Setting Normal replaces every attribute, which drops the hidden and system
                     // flags online() tried to set. They are added back after the read, and
                     // Completed3 deletes the file straight after this step.
-                    File.SetAttributes(instalacija_path, FileAttributes.Normal);
+                    File.SetAttributes(check_path, FileAttributes.Normal);
                     textBox7.Text = File.ReadAllText(check_path);
                     // Focus plus Select(0, 0) puts the caret at the start so the box shows the top
                     // of the list rather than its end.
@@ -1135,18 +1132,16 @@ namespace Md5Creator
         {
             try
             {
-                string address = textBox23.Lines[1].ToString();
-                {
-                    string path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
-                    WebClient wc = new WebClient();
-                    wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed4);
-                    wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged4);
-                    // As in online(), the attribute calls below run before the asynchronous
-                    // download has written anything.
-                    wc.DownloadFileAsync(new System.Uri(address), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt");
-                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.Hidden);
-                    File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.System);
-                }
+                string address = textBox23.Lines[1];
+                string path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
+                WebClient wc = new WebClient();
+                wc.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed4);
+                wc.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged4);
+                // As in online(), the attribute calls below run before the asynchronous
+                // download has written anything.
+                wc.DownloadFileAsync(new System.Uri(address), Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt");
+                File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.Hidden);
+                File.SetAttributes(path, File.GetAttributes(path) | FileAttributes.System);
 
             }
             catch { }
@@ -1175,7 +1170,7 @@ namespace Md5Creator
                 {
                     // The fallback's text is copied only if textBox7 is still blank. So a primary
                     // list that arrives later in the same run is never overwritten.
-                    textBox7.Text = textBox16.Text.ToString();
+                    textBox7.Text = textBox16.Text;
                 }
             }
             catch { }
@@ -1191,8 +1186,7 @@ namespace Md5Creator
                 string check_path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
                 if (File.Exists(check_path))
                 {
-                    string instalacija_path = Path.GetDirectoryName(Application.ExecutablePath) + "/updtponlineA.txt";
-                    File.SetAttributes(instalacija_path, FileAttributes.Normal);
+                    File.SetAttributes(check_path, FileAttributes.Normal);
                     textBox16.Text = File.ReadAllText(check_path);
                     textBox16.Focus();
                     textBox16.Select(0, 0);
