@@ -307,14 +307,14 @@ namespace Md5Creator
                 // checked, the labels keep their old text.
                 if (radioButton1.Checked)
                 {
-                    this.groupBox3.Text = " Input Files" + "  (" + " " + listView1.Items.Count + " " + ")" + " ";
-                    this.label41.Text = "(" + " " + listView1.Items.Count + " " + @")" + " " + "remaining items";
+                    this.groupBox3.Text = " Input Files  ( " + listView1.Items.Count + " ) ";
+                    this.label41.Text = "( " + listView1.Items.Count + " ) remaining items";
                     this.button4.Text = "Verify (SHA-1)";
                 }
                 if (radioButton2.Checked)
                 {
-                    this.groupBox3.Text = " Input Files" + "  (" + " " + listView1.Items.Count + " " + ")" + " ";
-                    this.label41.Text = "(" + " " + listView1.Items.Count + " " + @")" + " " + "remaining items";
+                    this.groupBox3.Text = " Input Files  ( " + listView1.Items.Count + " ) ";
+                    this.label41.Text = "( " + listView1.Items.Count + " ) remaining items";
                     this.button4.Text = "Verify (SHA-256)";
                 }
 
@@ -424,7 +424,7 @@ namespace Md5Creator
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     // The summary reads the genuine and not-found counts from label39 and label40,
                     // and the elapsed time from label47, as they stand at this point.
-                    MsgBox.Show("Genuine: " + label39.Text + " items" + Environment.NewLine + "Hashes not found: " + label40.Text + " items" + Environment.NewLine + label47.Text + "min/sec" + " " + "|", "Verification complete!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
+                    MsgBox.Show("Genuine: " + label39.Text + " items" + Environment.NewLine + "Hashes not found: " + label40.Text + " items" + Environment.NewLine + label47.Text + "min/sec |", "Verification complete!", xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
                     muzika1();
 
                 }
@@ -495,8 +495,8 @@ namespace Md5Creator
             finally
             {
                 listView1.EndUpdate();
-                this.groupBox3.Text = " Input Files" + "  (" + " " + listView1.Items.Count + " " + ")" + " ";
-                this.label41.Text = "(" + " " + listView1.Items.Count + " " + @")" + " " + "remaining items";
+                this.groupBox3.Text = " Input Files  ( " + listView1.Items.Count + " ) ";
+                this.label41.Text = "( " + listView1.Items.Count + " ) remaining items";
                 // textBox35 holds the remaining count as text.
                 this.textBox35.Text = listView1.Items.Count.ToString();
             }
@@ -546,8 +546,8 @@ namespace Md5Creator
                     // The list is cleared only on Yes. No returns and leaves everything as it was.
                     listView1.Items.Clear();
 
-                    this.groupBox3.Text = " Input Files" + "  (" + " " + listView1.Items.Count + " " + ")" + " ";
-                    this.label41.Text = "(" + " " + listView1.Items.Count + " " + @")" + " " + "remaining items";
+                    this.groupBox3.Text = " Input Files  ( " + listView1.Items.Count + " ) ";
+                    this.label41.Text = "( " + listView1.Items.Count + " ) remaining items";
                     this.textBox35.Text = "";
                 }
                 else if (dialogClearAll == DialogResult.No)
@@ -779,7 +779,7 @@ namespace Md5Creator
                     // Environment.NewLine as "\r\n", "A\r\nB\r\n" becomes "A\r\nB".
                     sbuilder.Remove(sbuilder.Length - Environment.NewLine.Length, Environment.NewLine.Length);//remove last newline
 
-                    Clipboard.SetData(DataFormats.Text, (Object)sbuilder.ToString());//copy the selected and stored contents to Clipboard    
+                    Clipboard.SetData(DataFormats.Text, sbuilder.ToString());//copy the selected and stored contents to Clipboard    
                 }
             }
             catch (Exception ex)
@@ -917,7 +917,7 @@ namespace Md5Creator
                     }
                     sbuilder.Remove(sbuilder.Length - Environment.NewLine.Length, Environment.NewLine.Length);//remove last newline
 
-                    Clipboard.SetData(DataFormats.Text, (Object)sbuilder.ToString());//copy the selected and stored contents to Clipboard    
+                    Clipboard.SetData(DataFormats.Text, sbuilder.ToString());//copy the selected and stored contents to Clipboard    
                 }
             }
             catch (Exception ex)
@@ -981,12 +981,12 @@ namespace Md5Creator
                     listView2.Items.Clear();
                     if (radioButton1.Checked)
                     {
-                        this.groupBox4.Text = " Result of verification SHA-1" + "  (" + " " + listView2.Items.Count + " " + ")" + " ";
+                        this.groupBox4.Text = " Result of verification SHA-1  ( " + listView2.Items.Count + " ) ";
                         this.button4.Text = "Verify (SHA-1)";
                     }
                     if (radioButton2.Checked)
                     {
-                        this.groupBox4.Text = " Result of verification SHA-256" + "  (" + " " + listView2.Items.Count + " " + ")" + " ";
+                        this.groupBox4.Text = " Result of verification SHA-256  ( " + listView2.Items.Count + " ) ";
                         this.button4.Text = "Verify (SHA-256)";
                     }
                     // The counters go back to the exact text "0". ContextMenuStrip2_Opening
