@@ -681,6 +681,7 @@ namespace Md5Creator
                 button7.Visible = true;
                 txtSHA1HashData.Text = "";
                 textBox1.Text = "";
+                lblTitle6.Text = "";
                 FileTextBox.Text = "";
                 textBox4.Text = "";
                 ControlBox = true;

@@ -100,6 +100,29 @@ namespace ISOVerifier.Tests
         }
 
         [Fact]
+        public void AGenuineSingleFileResultIsNotCarriedIntoTheList()
+        {
+            Run(() =>
+            {
+                var form = Start();
+                var listed = MakeFile("listed.iso", "bytes of a listed image");
+                var unknown = Path.Combine(Path.GetDirectoryName(listed), "unknown.iso");
+                File.WriteAllText(unknown, "bytes in no list");
+                Get<TextBox>(form, "textBox7").Text = "listed_release.iso: " + Hex(SHA1.Create(), listed);
+                VerifyTests.Verify(form, listed, "verifyiso");
+                Assert.Equal("GENUINE - listed_release.iso", Get<TextBox>(form, "textBox1").Text);
+                Call(form, "CheckMultipleISOToolStripMenuItem_Click");
+                Answer(ChooseFile("\"" + unknown + "\""));
+                Call(form, "SelectFileButton_Click");
+                VerifyAll(form);
+                Assert.Equal("Hash is not found in base!", Get<ListView>(form, "listView2").Items[0].SubItems[1].Text);
+                Assert.Equal("0", Get<Label>(form, "label39").Text);
+                Assert.Equal("1", Get<Label>(form, "label40").Text);
+                Close(form);
+            });
+        }
+
+        [Fact]
         public void AbortKeepsTheRunningRowWithItsSize()
         {
             Run(() =>
