@@ -11,10 +11,11 @@ namespace ISOVerifier.Tests
 {
     public class BatchTests
     {
+        static Form1 StartBatch(params string[] files) => SwitchToList(Start(), files);
+
         /// <summary>Switches to the list mode and adds the files through the open dialog.</summary>
-        static Form1 StartBatch(params string[] files)
+        static Form1 SwitchToList(Form1 form, params string[] files)
         {
-            var form = Start();
             Call(form, "CheckMultipleISOToolStripMenuItem_Click");
             Answer(ChooseFile(string.Join(" ", files.Select(f => "\"" + f + "\""))));
             Call(form, "SelectFileButton_Click");
@@ -104,17 +105,12 @@ namespace ISOVerifier.Tests
         {
             Run(() =>
             {
+                var files = MakeFiles(2);
                 var form = Start();
-                var listed = MakeFile("listed.iso", "bytes of a listed image");
-                var unknown = Path.Combine(Path.GetDirectoryName(listed), "unknown.iso");
-                File.WriteAllText(unknown, "bytes in no list");
-                Get<TextBox>(form, "textBox7").Text = "listed_release.iso: " + Hex(SHA1.Create(), listed);
-                VerifyTests.Verify(form, listed, "verifyiso");
+                Get<TextBox>(form, "textBox7").Text = "listed_release.iso: " + Hex(SHA1.Create(), files[0]);
+                VerifyTests.Verify(form, files[0], "verifyiso");
                 Assert.Equal("GENUINE - listed_release.iso", Get<TextBox>(form, "textBox1").Text);
-                Call(form, "CheckMultipleISOToolStripMenuItem_Click");
-                Answer(ChooseFile("\"" + unknown + "\""));
-                Call(form, "SelectFileButton_Click");
-                VerifyAll(form);
+                VerifyAll(SwitchToList(form, files[1]));
                 Assert.Equal("Hash is not found in base!", Get<ListView>(form, "listView2").Items[0].SubItems[1].Text);
                 Assert.Equal("0", Get<Label>(form, "label39").Text);
                 Assert.Equal("1", Get<Label>(form, "label40").Text);
